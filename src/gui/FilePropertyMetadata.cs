@@ -1,0 +1,6 @@
+namespace weka.gui {
+	public interface FilePropertyMetadata {
+		int fileChooserDialogType();
+		bool directoriesOnly();
+	}
+}

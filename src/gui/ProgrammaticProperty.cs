@@ -1,0 +1,4 @@
+namespace weka.gui {
+	public interface ProgrammaticProperty {
+	}
+}
