@@ -13,7 +13,7 @@ namespace weka.core {
 	  /// Used by the runtime bridge to rebuild the attribute from a stored definition array.
 	  /// </summary>
 	  [EditorBrowsable(EditorBrowsableState.Never)]
-	  public OptionMetadataAttribute(object[] a) : this() { setDefinition(a); }
+	  public OptionMetadataAttribute(object[] definition) : this() { setDefinition(definition); }
 	  private OptionMetadataAttribute() : base(ikvm.@internal.ClassLiteral<global::weka.core.OptionMetadata>.Value) {}
 
     /// <summary>

@@ -11,7 +11,7 @@ namespace weka.gui {
 	[global::System.AttributeUsage(global::System.AttributeTargets.Method)]
 	public sealed class FilePropertyMetadataAttribute : global::ikvm.@internal.AnnotationAttributeBase, weka.gui.FilePropertyMetadata {
 	  [EditorBrowsable(EditorBrowsableState.Never)]
-	  public FilePropertyMetadataAttribute(object[] a) : this() { setDefinition(a); }
+	  public FilePropertyMetadataAttribute(object[] definition) : this() { setDefinition(definition); }
 	  private FilePropertyMetadataAttribute() : base(ikvm.@internal.ClassLiteral<global::weka.gui.FilePropertyMetadata>.Value) {}
 
     [HideFromJava]

@@ -14,7 +14,7 @@ namespace weka.gui {
 	  /// bridge calls it.
 	  /// </summary>
 	  [EditorBrowsable(EditorBrowsableState.Never)]
-	  public GPCIgnoreAttribute(object[] a) : this() { setDefinition(a); }
+	  public GPCIgnoreAttribute(object[] definition) : this() { setDefinition(definition); }
 	  public GPCIgnoreAttribute() : base(ikvm.@internal.ClassLiteral<global::weka.gui.GPCIgnore>.Value) {}
 	}
 }

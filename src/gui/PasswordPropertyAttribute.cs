@@ -9,7 +9,7 @@ namespace weka.gui {
 	[global::System.AttributeUsage(global::System.AttributeTargets.Method)]
 	public sealed class PasswordPropertyAttribute : global::ikvm.@internal.AnnotationAttributeBase, weka.gui.PasswordProperty {
 	  [EditorBrowsable(EditorBrowsableState.Never)]
-	  public PasswordPropertyAttribute(object[] a) : this() { setDefinition(a); }
+	  public PasswordPropertyAttribute(object[] definition) : this() { setDefinition(definition); }
 	  public PasswordPropertyAttribute() : base(ikvm.@internal.ClassLiteral<global::weka.gui.PasswordProperty>.Value) {}
 	}
 }

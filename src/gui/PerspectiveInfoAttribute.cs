@@ -6,7 +6,7 @@ namespace weka.gui {
 	[global::System.AttributeUsage(global::System.AttributeTargets.Class | global::System.AttributeTargets.Struct | global::System.AttributeTargets.Enum | global::System.AttributeTargets.Interface | global::System.AttributeTargets.Delegate)]
 	public sealed class PerspectiveInfoAttribute : global::ikvm.@internal.AnnotationAttributeBase, weka.gui.PerspectiveInfo {
 	  [EditorBrowsable(EditorBrowsableState.Never)]
-	  public PerspectiveInfoAttribute(object[] a) : this() { setDefinition(a); }
+	  public PerspectiveInfoAttribute(object[] definition) : this() { setDefinition(definition); }
 	  /// <summary>
 	  /// Private so that .NET code must supply all four values through the public constructor.
 	  /// </summary>

@@ -10,7 +10,7 @@ namespace weka.gui {
 	[global::System.AttributeUsage(global::System.AttributeTargets.Method)]
 	public sealed class ProgrammaticPropertyAttribute : global::ikvm.@internal.AnnotationAttributeBase, weka.gui.ProgrammaticProperty {
 	  [EditorBrowsable(EditorBrowsableState.Never)]
-	  public ProgrammaticPropertyAttribute(object[] a) : this() { setDefinition(a); }
+	  public ProgrammaticPropertyAttribute(object[] definition) : this() { setDefinition(definition); }
 	  public ProgrammaticPropertyAttribute() : base(ikvm.@internal.ClassLiteral<global::weka.gui.ProgrammaticProperty>.Value) {}
 	}
 }
